@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using VideoModifier;
 using Xunit;
 
 namespace VideoModifier.Tests {
